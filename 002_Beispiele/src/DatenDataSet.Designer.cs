@@ -14,11 +14,1389 @@ namespace Beispiele {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DatenDataSet : global::System.Data.DataSet {
+        private ArtikelDataTable tableArtikel;
+        
+        private BestelldetailsDataTable tableBestelldetails;
+        
+        private BestellungenDataTable tableBestellungen;
+        
+        private KategorienDataTable tableKategorien;
+        
+        private KundenDataTable tableKunden;
+        
+        private LieferantenDataTable tableLieferanten;
+        
+        private PersonalDataTable tablePersonal;
+        
+        private VersandfirmenDataTable tableVersandfirmen;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DatenDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ArtikelDataTable Artikel {
+            get {
+                return this.tableArtikel;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public BestelldetailsDataTable Bestelldetails {
+            get {
+                return this.tableBestelldetails;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public BestellungenDataTable Bestellungen {
+            get {
+                return this.tableBestellungen;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public KategorienDataTable Kategorien {
+            get {
+                return this.tableKategorien;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public KundenDataTable Kunden {
+            get {
+                return this.tableKunden;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public LieferantenDataTable Lieferanten {
+            get {
+                return this.tableLieferanten;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PersonalDataTable Personal {
+            get {
+                return this.tablePersonal;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public VersandfirmenDataTable Versandfirmen {
+            get {
+                return this.tableVersandfirmen;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DatenDataSet";
+            this.tableArtikel = new ArtikelDataTable();
+            base.Tables.Add(this.tableArtikel);
+            this.tableBestelldetails = new BestelldetailsDataTable();
+            base.Tables.Add(this.tableBestelldetails);
+            this.tableBestellungen = new BestellungenDataTable();
+            base.Tables.Add(this.tableBestellungen);
+            this.tableKategorien = new KategorienDataTable();
+            base.Tables.Add(this.tableKategorien);
+            this.tableKunden = new KundenDataTable();
+            base.Tables.Add(this.tableKunden);
+            this.tableLieferanten = new LieferantenDataTable();
+            base.Tables.Add(this.tableLieferanten);
+            this.tablePersonal = new PersonalDataTable();
+            base.Tables.Add(this.tablePersonal);
+            this.tableVersandfirmen = new VersandfirmenDataTable();
+            base.Tables.Add(this.tableVersandfirmen);
+            this.Relations.Add(new global::System.Data.DataRelation("{A8790346-5CCB-4EB0-8834-1C8DCF008342}", new global::System.Data.DataColumn[] {
+                        this.tableKategorien.KategorieNrColumn}, new global::System.Data.DataColumn[] {
+                        this.tableArtikel.KategorieNrColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("{404FBD61-F307-4A31-9B36-574EF93E7FC0}", new global::System.Data.DataColumn[] {
+                        this.tableLieferanten.LieferantenNrColumn}, new global::System.Data.DataColumn[] {
+                        this.tableArtikel.LieferantenNrColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("{F279BF59-7C73-470C-9979-2354BEF5534D}", new global::System.Data.DataColumn[] {
+                        this.tableKunden.KundenCodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBestellungen.KundenCodeColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("{C645D78E-194E-4316-9F71-4597AFF176C9}", new global::System.Data.DataColumn[] {
+                        this.tablePersonal.PersonalNrColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBestellungen.PersonalNrColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("{629FCE18-DDD8-4F48-A57A-AB5AD983DA97}", new global::System.Data.DataColumn[] {
+                        this.tableVersandfirmen.FirmenNrColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBestellungen.VersandUeberColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("{C298EAD7-0485-4538-B258-A6729218C4AE}", new global::System.Data.DataColumn[] {
+                        this.tableBestellungen.BestellNrColumn}, new global::System.Data.DataColumn[] {
+                        this.tableBestelldetails.BestellNrColumn}, false));
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ArtikelDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnArtikelNr;
+            
+            private global::System.Data.DataColumn columnArtikelname;
+            
+            private global::System.Data.DataColumn columnLieferantenNr;
+            
+            private global::System.Data.DataColumn columnKategorieNr;
+            
+            private global::System.Data.DataColumn columnLiefereinheit;
+            
+            private global::System.Data.DataColumn columnEinzelpreis;
+            
+            private global::System.Data.DataColumn columnLagerbestand;
+            
+            private global::System.Data.DataColumn columnBestellteEinheiten;
+            
+            private global::System.Data.DataColumn columnMindestbestand;
+            
+            private global::System.Data.DataColumn columnAuslaufartikel;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ArtikelDataTable() {
+                this.TableName = "Artikel";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtikelNrColumn {
+                get {
+                    return this.columnArtikelNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtikelnameColumn {
+                get {
+                    return this.columnArtikelname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LieferantenNrColumn {
+                get {
+                    return this.columnLieferantenNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KategorieNrColumn {
+                get {
+                    return this.columnKategorieNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LiefereinheitColumn {
+                get {
+                    return this.columnLiefereinheit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EinzelpreisColumn {
+                get {
+                    return this.columnEinzelpreis;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LagerbestandColumn {
+                get {
+                    return this.columnLagerbestand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BestellteEinheitenColumn {
+                get {
+                    return this.columnBestellteEinheiten;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MindestbestandColumn {
+                get {
+                    return this.columnMindestbestand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuslaufartikelColumn {
+                get {
+                    return this.columnAuslaufartikel;
+                }
+            }
+            
+            public event ArtikelRowChangeEventHandler ArtikelRowChanged;
+            
+            public event ArtikelRowChangeEventHandler ArtikelRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ArtikelRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ArtikelRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ArtikelRowChanged != null)) {
+                    this.ArtikelRowChanged(this, new ArtikelRowChangeEvent(((ArtikelRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ArtikelRowDeleted != null)) {
+                    this.ArtikelRowDeleted(this, new ArtikelRowChangeEvent(((ArtikelRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnArtikelNr = new global::System.Data.DataColumn("ArtikelNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArtikelNr);
+                this.columnArtikelname = new global::System.Data.DataColumn("Artikelname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArtikelname);
+                this.columnLieferantenNr = new global::System.Data.DataColumn("LieferantenNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLieferantenNr);
+                this.columnKategorieNr = new global::System.Data.DataColumn("KategorieNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKategorieNr);
+                this.columnLiefereinheit = new global::System.Data.DataColumn("Liefereinheit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLiefereinheit);
+                this.columnEinzelpreis = new global::System.Data.DataColumn("Einzelpreis", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEinzelpreis);
+                this.columnLagerbestand = new global::System.Data.DataColumn("Lagerbestand", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLagerbestand);
+                this.columnBestellteEinheiten = new global::System.Data.DataColumn("BestellteEinheiten", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBestellteEinheiten);
+                this.columnMindestbestand = new global::System.Data.DataColumn("Mindestbestand", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMindestbestand);
+                this.columnAuslaufartikel = new global::System.Data.DataColumn("Auslaufartikel", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuslaufartikel);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BestelldetailsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnBestellNr;
+            
+            private global::System.Data.DataColumn columnArtikelNr;
+            
+            private global::System.Data.DataColumn columnEinzelpreis;
+            
+            private global::System.Data.DataColumn columnAnzahl;
+            
+            private global::System.Data.DataColumn columnRabatt;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BestelldetailsDataTable() {
+                this.TableName = "Bestelldetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BestellNrColumn {
+                get {
+                    return this.columnBestellNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtikelNrColumn {
+                get {
+                    return this.columnArtikelNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EinzelpreisColumn {
+                get {
+                    return this.columnEinzelpreis;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnzahlColumn {
+                get {
+                    return this.columnAnzahl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RabattColumn {
+                get {
+                    return this.columnRabatt;
+                }
+            }
+            
+            public event BestelldetailsRowChangeEventHandler BestelldetailsRowChanged;
+            
+            public event BestelldetailsRowChangeEventHandler BestelldetailsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BestelldetailsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BestelldetailsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BestelldetailsRowChanged != null)) {
+                    this.BestelldetailsRowChanged(this, new BestelldetailsRowChangeEvent(((BestelldetailsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.BestelldetailsRowDeleted != null)) {
+                    this.BestelldetailsRowDeleted(this, new BestelldetailsRowChangeEvent(((BestelldetailsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnBestellNr = new global::System.Data.DataColumn("BestellNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBestellNr);
+                this.columnArtikelNr = new global::System.Data.DataColumn("ArtikelNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnArtikelNr);
+                this.columnEinzelpreis = new global::System.Data.DataColumn("Einzelpreis", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEinzelpreis);
+                this.columnAnzahl = new global::System.Data.DataColumn("Anzahl", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAnzahl);
+                this.columnRabatt = new global::System.Data.DataColumn("Rabatt", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRabatt);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BestellungenDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnBestellNr;
+            
+            private global::System.Data.DataColumn columnKundenCode;
+            
+            private global::System.Data.DataColumn columnPersonalNr;
+            
+            private global::System.Data.DataColumn columnBestelldatum;
+            
+            private global::System.Data.DataColumn columnLieferdatum;
+            
+            private global::System.Data.DataColumn columnVersanddatum;
+            
+            private global::System.Data.DataColumn columnVersandUeber;
+            
+            private global::System.Data.DataColumn columnFrachtkosten;
+            
+            private global::System.Data.DataColumn columnEmpfaenger;
+            
+            private global::System.Data.DataColumn columnStrasse;
+            
+            private global::System.Data.DataColumn columnOrt;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnPLZ;
+            
+            private global::System.Data.DataColumn columnBestimmungsland;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BestellungenDataTable() {
+                this.TableName = "Bestellungen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BestellNrColumn {
+                get {
+                    return this.columnBestellNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KundenCodeColumn {
+                get {
+                    return this.columnKundenCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PersonalNrColumn {
+                get {
+                    return this.columnPersonalNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BestelldatumColumn {
+                get {
+                    return this.columnBestelldatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LieferdatumColumn {
+                get {
+                    return this.columnLieferdatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VersanddatumColumn {
+                get {
+                    return this.columnVersanddatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VersandUeberColumn {
+                get {
+                    return this.columnVersandUeber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrachtkostenColumn {
+                get {
+                    return this.columnFrachtkosten;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmpfaengerColumn {
+                get {
+                    return this.columnEmpfaenger;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StrasseColumn {
+                get {
+                    return this.columnStrasse;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrtColumn {
+                get {
+                    return this.columnOrt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PLZColumn {
+                get {
+                    return this.columnPLZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BestimmungslandColumn {
+                get {
+                    return this.columnBestimmungsland;
+                }
+            }
+            
+            public event BestellungenRowChangeEventHandler BestellungenRowChanged;
+            
+            public event BestellungenRowChangeEventHandler BestellungenRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BestellungenRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BestellungenRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BestellungenRowChanged != null)) {
+                    this.BestellungenRowChanged(this, new BestellungenRowChangeEvent(((BestellungenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.BestellungenRowDeleted != null)) {
+                    this.BestellungenRowDeleted(this, new BestellungenRowChangeEvent(((BestellungenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnBestellNr = new global::System.Data.DataColumn("BestellNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBestellNr);
+                this.columnKundenCode = new global::System.Data.DataColumn("KundenCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKundenCode);
+                this.columnPersonalNr = new global::System.Data.DataColumn("PersonalNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPersonalNr);
+                this.columnBestelldatum = new global::System.Data.DataColumn("Bestelldatum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBestelldatum);
+                this.columnLieferdatum = new global::System.Data.DataColumn("Lieferdatum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLieferdatum);
+                this.columnVersanddatum = new global::System.Data.DataColumn("Versanddatum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersanddatum);
+                this.columnVersandUeber = new global::System.Data.DataColumn("VersandUeber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersandUeber);
+                this.columnFrachtkosten = new global::System.Data.DataColumn("Frachtkosten", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFrachtkosten);
+                this.columnEmpfaenger = new global::System.Data.DataColumn("Empfaenger", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmpfaenger);
+                this.columnStrasse = new global::System.Data.DataColumn("Strasse", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStrasse);
+                this.columnOrt = new global::System.Data.DataColumn("Ort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrt);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnPLZ = new global::System.Data.DataColumn("PLZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLZ);
+                this.columnBestimmungsland = new global::System.Data.DataColumn("Bestimmungsland", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBestimmungsland);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class KategorienDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnKategorieNr;
+            
+            private global::System.Data.DataColumn columnKategoriename;
+            
+            private global::System.Data.DataColumn columnBeschreibung;
+            
+            private global::System.Data.DataColumn columnAbbildung;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KategorienDataTable() {
+                this.TableName = "Kategorien";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KategorieNrColumn {
+                get {
+                    return this.columnKategorieNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KategorienameColumn {
+                get {
+                    return this.columnKategoriename;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeschreibungColumn {
+                get {
+                    return this.columnBeschreibung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AbbildungColumn {
+                get {
+                    return this.columnAbbildung;
+                }
+            }
+            
+            public event KategorienRowChangeEventHandler KategorienRowChanged;
+            
+            public event KategorienRowChangeEventHandler KategorienRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KategorienRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KategorienRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.KategorienRowChanged != null)) {
+                    this.KategorienRowChanged(this, new KategorienRowChangeEvent(((KategorienRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.KategorienRowDeleted != null)) {
+                    this.KategorienRowDeleted(this, new KategorienRowChangeEvent(((KategorienRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnKategorieNr = new global::System.Data.DataColumn("KategorieNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKategorieNr);
+                this.columnKategoriename = new global::System.Data.DataColumn("Kategoriename", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKategoriename);
+                this.columnBeschreibung = new global::System.Data.DataColumn("Beschreibung", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBeschreibung);
+                this.columnAbbildung = new global::System.Data.DataColumn("Abbildung", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAbbildung);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class KundenDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnKundenCode;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnKontaktperson;
+            
+            private global::System.Data.DataColumn columnFunktion;
+            
+            private global::System.Data.DataColumn columnStrasse;
+            
+            private global::System.Data.DataColumn columnOrt;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnPLZ;
+            
+            private global::System.Data.DataColumn columnLand;
+            
+            private global::System.Data.DataColumn columnTelefon;
+            
+            private global::System.Data.DataColumn columnTelefax;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public KundenDataTable() {
+                this.TableName = "Kunden";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KundenCodeColumn {
+                get {
+                    return this.columnKundenCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KontaktpersonColumn {
+                get {
+                    return this.columnKontaktperson;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FunktionColumn {
+                get {
+                    return this.columnFunktion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StrasseColumn {
+                get {
+                    return this.columnStrasse;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrtColumn {
+                get {
+                    return this.columnOrt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PLZColumn {
+                get {
+                    return this.columnPLZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LandColumn {
+                get {
+                    return this.columnLand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelefonColumn {
+                get {
+                    return this.columnTelefon;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelefaxColumn {
+                get {
+                    return this.columnTelefax;
+                }
+            }
+            
+            public event KundenRowChangeEventHandler KundenRowChanged;
+            
+            public event KundenRowChangeEventHandler KundenRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KundenRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KundenRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.KundenRowChanged != null)) {
+                    this.KundenRowChanged(this, new KundenRowChangeEvent(((KundenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.KundenRowDeleted != null)) {
+                    this.KundenRowDeleted(this, new KundenRowChangeEvent(((KundenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnKundenCode = new global::System.Data.DataColumn("KundenCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKundenCode);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnKontaktperson = new global::System.Data.DataColumn("Kontaktperson", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKontaktperson);
+                this.columnFunktion = new global::System.Data.DataColumn("Funktion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFunktion);
+                this.columnStrasse = new global::System.Data.DataColumn("Strasse", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStrasse);
+                this.columnOrt = new global::System.Data.DataColumn("Ort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrt);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnPLZ = new global::System.Data.DataColumn("PLZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLZ);
+                this.columnLand = new global::System.Data.DataColumn("Land", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLand);
+                this.columnTelefon = new global::System.Data.DataColumn("Telefon", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelefon);
+                this.columnTelefax = new global::System.Data.DataColumn("Telefax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelefax);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class LieferantenDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnLieferantenNr;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnKontaktperson;
+            
+            private global::System.Data.DataColumn columnFunktion;
+            
+            private global::System.Data.DataColumn columnStraße;
+            
+            private global::System.Data.DataColumn columnOrt;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnPLZ;
+            
+            private global::System.Data.DataColumn columnLand;
+            
+            private global::System.Data.DataColumn columnTelefon;
+            
+            private global::System.Data.DataColumn columnTelefax;
+            
+            private global::System.Data.DataColumn columnHomepage;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LieferantenDataTable() {
+                this.TableName = "Lieferanten";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LieferantenNrColumn {
+                get {
+                    return this.columnLieferantenNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KontaktpersonColumn {
+                get {
+                    return this.columnKontaktperson;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FunktionColumn {
+                get {
+                    return this.columnFunktion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StraßeColumn {
+                get {
+                    return this.columnStraße;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrtColumn {
+                get {
+                    return this.columnOrt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PLZColumn {
+                get {
+                    return this.columnPLZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LandColumn {
+                get {
+                    return this.columnLand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelefonColumn {
+                get {
+                    return this.columnTelefon;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelefaxColumn {
+                get {
+                    return this.columnTelefax;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HomepageColumn {
+                get {
+                    return this.columnHomepage;
+                }
+            }
+            
+            public event LieferantenRowChangeEventHandler LieferantenRowChanged;
+            
+            public event LieferantenRowChangeEventHandler LieferantenRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LieferantenRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LieferantenRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.LieferantenRowChanged != null)) {
+                    this.LieferantenRowChanged(this, new LieferantenRowChangeEvent(((LieferantenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.LieferantenRowDeleted != null)) {
+                    this.LieferantenRowDeleted(this, new LieferantenRowChangeEvent(((LieferantenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnLieferantenNr = new global::System.Data.DataColumn("LieferantenNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLieferantenNr);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnKontaktperson = new global::System.Data.DataColumn("Kontaktperson", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKontaktperson);
+                this.columnFunktion = new global::System.Data.DataColumn("Funktion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFunktion);
+                this.columnStraße = new global::System.Data.DataColumn("Straße", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStraße);
+                this.columnOrt = new global::System.Data.DataColumn("Ort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrt);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnPLZ = new global::System.Data.DataColumn("PLZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLZ);
+                this.columnLand = new global::System.Data.DataColumn("Land", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLand);
+                this.columnTelefon = new global::System.Data.DataColumn("Telefon", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelefon);
+                this.columnTelefax = new global::System.Data.DataColumn("Telefax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelefax);
+                this.columnHomepage = new global::System.Data.DataColumn("Homepage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHomepage);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PersonalDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPersonalNr;
+            
+            private global::System.Data.DataColumn columnNachname;
+            
+            private global::System.Data.DataColumn columnVorname;
+            
+            private global::System.Data.DataColumn columnFunktion;
+            
+            private global::System.Data.DataColumn columnAnrede;
+            
+            private global::System.Data.DataColumn columnGeburtsdatum;
+            
+            private global::System.Data.DataColumn columnEinstellung;
+            
+            private global::System.Data.DataColumn columnStraße;
+            
+            private global::System.Data.DataColumn columnOrt;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnPLZ;
+            
+            private global::System.Data.DataColumn columnLand;
+            
+            private global::System.Data.DataColumn columnTelefon_privat;
+            
+            private global::System.Data.DataColumn columnDurchwahl_Büro;
+            
+            private global::System.Data.DataColumn columnFoto;
+            
+            private global::System.Data.DataColumn columnBemerkungen;
+            
+            private global::System.Data.DataColumn columnVorgesetzter;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonalDataTable() {
+                this.TableName = "Personal";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PersonalNrColumn {
+                get {
+                    return this.columnPersonalNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NachnameColumn {
+                get {
+                    return this.columnNachname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VornameColumn {
+                get {
+                    return this.columnVorname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FunktionColumn {
+                get {
+                    return this.columnFunktion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AnredeColumn {
+                get {
+                    return this.columnAnrede;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GeburtsdatumColumn {
+                get {
+                    return this.columnGeburtsdatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EinstellungColumn {
+                get {
+                    return this.columnEinstellung;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StraßeColumn {
+                get {
+                    return this.columnStraße;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrtColumn {
+                get {
+                    return this.columnOrt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PLZColumn {
+                get {
+                    return this.columnPLZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LandColumn {
+                get {
+                    return this.columnLand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Telefon_privatColumn {
+                get {
+                    return this.columnTelefon_privat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Durchwahl_BüroColumn {
+                get {
+                    return this.columnDurchwahl_Büro;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FotoColumn {
+                get {
+                    return this.columnFoto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BemerkungenColumn {
+                get {
+                    return this.columnBemerkungen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VorgesetzterColumn {
+                get {
+                    return this.columnVorgesetzter;
+                }
+            }
+            
+            public event PersonalRowChangeEventHandler PersonalRowChanged;
+            
+            public event PersonalRowChangeEventHandler PersonalRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PersonalRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PersonalRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PersonalRowChanged != null)) {
+                    this.PersonalRowChanged(this, new PersonalRowChangeEvent(((PersonalRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PersonalRowDeleted != null)) {
+                    this.PersonalRowDeleted(this, new PersonalRowChangeEvent(((PersonalRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPersonalNr = new global::System.Data.DataColumn("PersonalNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPersonalNr);
+                this.columnNachname = new global::System.Data.DataColumn("Nachname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNachname);
+                this.columnVorname = new global::System.Data.DataColumn("Vorname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVorname);
+                this.columnFunktion = new global::System.Data.DataColumn("Funktion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFunktion);
+                this.columnAnrede = new global::System.Data.DataColumn("Anrede", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAnrede);
+                this.columnGeburtsdatum = new global::System.Data.DataColumn("Geburtsdatum", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGeburtsdatum);
+                this.columnEinstellung = new global::System.Data.DataColumn("Einstellung", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEinstellung);
+                this.columnStraße = new global::System.Data.DataColumn("Straße", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStraße);
+                this.columnOrt = new global::System.Data.DataColumn("Ort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrt);
+                this.columnRegion = new global::System.Data.DataColumn("Region", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRegion);
+                this.columnPLZ = new global::System.Data.DataColumn("PLZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLZ);
+                this.columnLand = new global::System.Data.DataColumn("Land", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLand);
+                this.columnTelefon_privat = new global::System.Data.DataColumn("Telefon privat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelefon_privat);
+                this.columnDurchwahl_Büro = new global::System.Data.DataColumn("Durchwahl Büro", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDurchwahl_Büro);
+                this.columnFoto = new global::System.Data.DataColumn("Foto", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoto);
+                this.columnBemerkungen = new global::System.Data.DataColumn("Bemerkungen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBemerkungen);
+                this.columnVorgesetzter = new global::System.Data.DataColumn("Vorgesetzter", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVorgesetzter);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class VersandfirmenDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnFirmenNr;
+            
+            private global::System.Data.DataColumn columnFirma;
+            
+            private global::System.Data.DataColumn columnTelefon;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VersandfirmenDataTable() {
+                this.TableName = "Versandfirmen";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmenNrColumn {
+                get {
+                    return this.columnFirmenNr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirmaColumn {
+                get {
+                    return this.columnFirma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelefonColumn {
+                get {
+                    return this.columnTelefon;
+                }
+            }
+            
+            public event VersandfirmenRowChangeEventHandler VersandfirmenRowChanged;
+            
+            public event VersandfirmenRowChangeEventHandler VersandfirmenRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new VersandfirmenRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(VersandfirmenRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.VersandfirmenRowChanged != null)) {
+                    this.VersandfirmenRowChanged(this, new VersandfirmenRowChangeEvent(((VersandfirmenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.VersandfirmenRowDeleted != null)) {
+                    this.VersandfirmenRowDeleted(this, new VersandfirmenRowChangeEvent(((VersandfirmenRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnFirmenNr = new global::System.Data.DataColumn("FirmenNr", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirmenNr);
+                this.columnFirma = new global::System.Data.DataColumn("Firma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirma);
+                this.columnTelefon = new global::System.Data.DataColumn("Telefon", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelefon);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ArtikelRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ArtikelRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BestelldetailsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BestelldetailsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BestellungenRow : global::System.Data.DataRow {
+            private BestellungenDataTable tableBestellungen;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BestellungenRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBestellungen = ((BestellungenDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLieferdatumNull() {
                 this[this.tableBestellungen.LieferdatumColumn] = global::System.Convert.DBNull;
