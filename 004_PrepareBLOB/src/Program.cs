@@ -32,6 +32,7 @@ namespace PrepareBLOB
 
                 data = new byte[stream.Length];
                 stream.Read(data, 0, Convert.ToInt32(stream.Length));
+                stream.Close();
                 cmd.Parameters["@Photo"].Value = data;
                 cmd.Parameters["@EmployeeID"].Value = i;// EmployeeID from 1-9 in northwind
                 // Rows commit one by one, so a failure leaves earlier photos already stored.
