@@ -1,5 +1,5 @@
 // Stand-in for the OLE DB provider (SQLOLEDB) and SQL Server, which can't be had here: just the
-// members that 004_PrepareBLOB calls, handing the work to SQLite through Mono.Data.Sqlite. The
+// members that PrepareBLOB calls, handing the work to SQLite through Mono.Data.Sqlite. The
 // connection string's Initial Catalog names the database file, <catalog>.db in the working folder
 // (stubs/Northwind.sql makes Northwind.db). The SQL text goes through unchanged; the parameters bind
 // to its '?' markers by position, in the order they were added, as OLE DB does.

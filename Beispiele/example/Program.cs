@@ -5,7 +5,7 @@ namespace Beispiele
 {
     class Program
     {
-        // Usage: BeispieleExample.exe <Nordwind XML file>, e.g. 002_Beispiele/example/Nordwind.xml
+        // Usage: BeispieleExample.exe <Nordwind XML file>, e.g. Beispiele/example/Nordwind.xml
         static void Main(string[] args)
         {
             var daten = new DatenDataSet();
