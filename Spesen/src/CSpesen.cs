@@ -25,14 +25,10 @@ namespace Spesen
             decimal spesen = 0.0M;
             // Round-tripping through the short date string drops the time of day, leaving midnight
             // of each date.
-            string tempSt = beginn.ToShortDateString();
-            DateTime temp = Convert.ToDateTime(tempSt);
-            string tempStEnd = ende.ToShortDateString();
-            DateTime tempEnd = Convert.ToDateTime(tempStEnd);
+            DateTime beginnDate = Convert.ToDateTime(beginn.ToShortDateString());
+            DateTime endeDate = Convert.ToDateTime(ende.ToShortDateString());
             //one day and the same day
-            TimeSpan diff = tempEnd - temp;
-            int numberDays = diff.Days + 1;//Difference plus the day you leave
-            DateTime temp2;
+            int numberDays = (endeDate - beginnDate).Days + 1;//Difference plus the day you leave
             if (numberDays == 1) spesen = spesen + oneDay(beginn,ende);
 			
 			//more then one day
@@ -40,9 +36,8 @@ namespace Spesen
             {
                 // The first day runs from departure to the next midnight, the last from midnight
                 // to return.
-                temp2 = temp.AddDays(1);
-                spesen = spesen + oneDay(beginn, temp2);
-                spesen = spesen + oneDay(tempEnd, ende);
+                spesen = spesen + oneDay(beginn, beginnDate.AddDays(1));
+                spesen = spesen + oneDay(endeDate, ende);
 
             }
 
