@@ -7,12 +7,12 @@ namespace PrepareBLOB
     {
         static void Main(string[] args)
         {
-            string connetionString = null;
+            string connectionString = null;
             OleDbConnection connection;
 
-            connetionString = @"Provider=SQLOLEDB;Data Source= .\SQLEXPRESS;Initial Catalog=Northwind;Trusted_Connection=Yes";
+            connectionString = @"Provider=SQLOLEDB;Data Source= .\SQLEXPRESS;Initial Catalog=Northwind;Trusted_Connection=Yes";
 
-            connection = new OleDbConnection(connetionString);
+            connection = new OleDbConnection(connectionString);
             connection.Open();
             // OLE DB uses positional '?' markers, so parameters bind in the order they are added:
             // the photo must be added before the employee ID, whatever their names.
